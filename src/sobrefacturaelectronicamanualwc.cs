@@ -113,6 +113,12 @@ namespace GeneXus.Programs
          subGrid_Rows = 0 ;
       }
 
+      public void prepare( string sPPrefix )
+      {
+         sPrefix = sPPrefix ;
+         initialize_properties( ) ;
+      }
+
       public void cleanup( )
       {
          // Buffered output is flushed first so the response is complete before cursors and
