@@ -100,8 +100,6 @@ namespace GeneXus.Programs
          edtavUpdate_Tooltiptext = "Modifica" ;
          edtavUpdate_Link = "" ;
          subGrid_Class = "Grid_WorkWith" ;
-         // The grid's back color style is set to 3, paired with the Grid_WorkWith class set just
-         // above.
          subGrid_Backcolorstyle = 3 ;
          edtSobreId_Jsonclick = "" ;
          // The EmpresaId and SobreId fields start visible (1); the envelope key they hold is what
